@@ -170,6 +170,38 @@ namespace SingleSkin.Tests
             return ribs;
         }
 
+        /// <summary>
+        /// Each line of bridle.txt with its two ends in wing_3d.dxf: the model draws the lines in the
+        /// order of the table, each right-half line followed by its mirror; kite lines are not drawn.
+        /// </summary>
+        public Dictionary<string, double[][]> LineEnds()
+        {
+            var drawn = Dxf("wing_3d.dxf").Where(e => e.Type == "LINE" && (e.Layer == "LINES" || e.Layer == "BRAKES")).ToList();
+            var rows = Lines().Where(l => l.Key != "Kite line").ToList();
+            Assert.Equal(rows.Count * 2, drawn.Count);
+            var ends = new Dictionary<string, double[][]>();
+            for (int i = 0; i < rows.Count; i++)
+            {
+                var e = drawn[2 * i];
+                ends[rows[i].Key] = new[] { e.P(0), e.P(1) };
+                Assert.Equal(rows[i].Value[0], Ent.Dist(e.P(0), e.P(1)) / 10, 1);
+            }
+            return ends;
+        }
+
+        /// <summary>The RIBS lines joined end to end: each rib's top seam, then its lower outline.</summary>
+        public List<List<double[]>> RibOutlines()
+        {
+            var chains = new List<List<double[]>>();
+            foreach (var e in Dxf("wing_3d.dxf").Where(x => x.Layer == "RIBS"))
+            {
+                if (chains.Count == 0 || Ent.Dist(chains.Last().Last(), e.P(0)) > 1e-6)
+                    chains.Add(new List<double[]> { e.P(0) });
+                chains.Last().Add(e.P(1));
+            }
+            return chains;
+        }
+
         public static double Num(string s)
         {
             return double.Parse(s, CultureInfo.InvariantCulture);
@@ -186,6 +218,17 @@ namespace SingleSkin.Tests
         public double[] P(int k)
         {
             return new[] { Wing.Num(Codes[10 + k]), Wing.Num(Codes[20 + k]), Codes.ContainsKey(30 + k) ? Wing.Num(Codes[30 + k]) : 0 };
+        }
+
+        public static double[] Lerp(double[] a, double[] b, double q)
+        {
+            return a.Zip(b, (x, y) => x + q * (y - x)).ToArray();
+        }
+
+        public static double[] Centroid(IEnumerable<double[]> pts)
+        {
+            var list = pts.ToList();
+            return Enumerable.Range(0, 3).Select(k => list.Average(p => p[k])).ToArray();
         }
 
         public static double Dist(double[] a, double[] b)
