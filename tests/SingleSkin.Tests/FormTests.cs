@@ -12,11 +12,17 @@ using Xunit;
 namespace SingleSkin.Tests
 {
     /// <summary>The jobs of the form, one test each, driven through its controls and menus.</summary>
-    public class FormTests
+    public class FormTests : IDisposable
     {
         public FormTests()
         {
             App.NoEngFile();
+        }
+
+        public void Dispose()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                f.Close();
         }
 
         [Fact]
@@ -149,6 +155,45 @@ namespace SingleSkin.Tests
             // Debian's Mono refuses to shell-open a file without its run bit.
             var ex = Assert.Throws<Win32Exception>(() => App.Find<Button>(f, "btNotepad").PerformClick());
             Assert.Equal("Access denied", ex.Message);
+            f.Close();
+        }
+
+        [Fact]
+        public void Print_tab_loads_the_chosen_patterns_in_each_mode_and_prints_them()
+        {
+            var f = App.Start();
+            App.Find<TabControl>(f, "tcTab").SelectedIndex = 4;
+            var viewer = App.Find<AxCADViewX>(f, "axCADViewX_Print");
+            var mode = App.Find<ComboBox>(f, "cbPrintMode");
+            var list = App.Find<ComboBox>(f, "cbPanels");
+            Assert.EndsWith("panels.dxf", viewer.Text);
+            App.Find<RadioButton>(f, "rbRibs").Checked = true;
+            Assert.EndsWith("ribs.dxf", viewer.Text);
+
+            mode.SelectedIndex = 1;
+            App.Wait(f);
+            Assert.Equal(Enumerable.Range(1, 14).Select(i => "rib_" + i + "_of_14"), list.Items.Cast<string>());
+            Assert.EndsWith(@"_print\rib_1_of_14.dxf", viewer.Text);
+            Assert.True(File.Exists(App.Dir + "_print/rib_1_of_14.dxf"));
+            App.Find<RadioButton>(f, "rbPanels").Checked = true;
+            list.SelectedIndex = 2;
+            Assert.EndsWith(@"_print\panel_3_of_14.dxf", viewer.Text);
+
+            mode.SelectedIndex = 2;
+            Assert.False(App.Find<CheckBox>(f, "cbNotIntersect").Checked);
+            App.Find<NumericUpDown>(f, "print_sew").Value = 2;
+            App.Wait(f);
+            Assert.Contains("/print:1 /print_overlay_y:5 /print_overlay_x:5", f.prepareArg());
+            Assert.Contains("/print_sew:2", f.prepareArg());
+            Assert.Empty(list.Items);
+            Assert.EndsWith("panels.dxf", viewer.Text);
+
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try { App.Find<Button>(f, "btPrint").PerformClick(); }
+            finally { Console.SetOut(console); }
+            Assert.Equal("print: " + viewer.Text, output.ToString().Trim());
             f.Close();
         }
 
