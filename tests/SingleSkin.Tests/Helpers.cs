@@ -99,10 +99,16 @@ namespace SingleSkin.Tests
     {
         public string Dir;
         public string Bridle;
+        static bool cleared;
 
         public static Wing Run(params string[] switches)
         {
-            var w = new Wing { Dir = Path.Combine(Path.GetTempPath(), "ss_" + Guid.NewGuid().ToString("N")) };
+            // every run in a folder of its own under runs/, which each test session clears once
+            string runs = App.Dir + "runs";
+            if (!cleared && Directory.Exists(runs))
+                Directory.Delete(runs, true);
+            cleared = true;
+            var w = new Wing { Dir = Path.Combine(runs, Guid.NewGuid().ToString("N")) };
             Directory.CreateDirectory(w.Dir);
             File.Copy(App.Dir + "SingleSkin_0.3.wsf", Path.Combine(w.Dir, "SingleSkin_0.3.wsf"));
             File.Copy(App.Dir + "airfoil.dat", Path.Combine(w.Dir, "airfoil.dat"));
