@@ -100,9 +100,11 @@ namespace SingleSkin.Tests
             }
             string before = App.Find<TextBox>(f, "tbOutput").Text;
             App.Find<TextBox>(f, "opt_Bridle_Points").Text = "10, 30, 55, 85";
+            App.Find<NumericUpDown>(f, "opt_Bridle_A0").Value = 4;
+            App.Find<NumericUpDown>(f, "opt_Bridle_L0").Value = 20;
             App.Find<NumericUpDown>(f, "opt_CoP").Value = 25;
             App.Wait(f);
-            Assert.Contains("/opt_Bridle_Points:\"10, 30, 55, 85\"", f.prepareArg());
+            Assert.Contains("/opt_Bridle_Points:\"10, 30, 55, 85\" /opt_Bridle_A0:4 /opt_Bridle_L0:20", f.prepareArg());
             Assert.Contains("/opt_CoP:25", f.prepareArg());
             Assert.NotEqual(before, App.Find<TextBox>(f, "tbOutput").Text);
             f.Close();
@@ -181,8 +183,11 @@ namespace SingleSkin.Tests
 
             mode.SelectedIndex = 2;
             Assert.False(App.Find<CheckBox>(f, "cbNotIntersect").Checked);
+            App.Wait(f);
+            File.Delete(App.Dir + "panels.dxf");
             App.Find<NumericUpDown>(f, "print_sew").Value = 2;
             App.Wait(f);
+            Assert.True(File.Exists(App.Dir + "panels.dxf"));
             Assert.Contains("/print:1 /print_overlay_y:5 /print_overlay_x:5", f.prepareArg());
             Assert.Contains("/print_sew:2", f.prepareArg());
             Assert.Empty(list.Items);
