@@ -60,10 +60,10 @@ namespace SingleSkin.Tests
         public void Tip_twist_is_spread_linearly_by_chord_or_by_arc(int mode)
         {
             // Equal cells put rib i at (2i+1)/cells of the half span; CoP 0 keeps the LE drop as it is.
-            var w = Wing.Run(StraightLE, "/Bezier_TE:0,80,0,200,80,0,300,80,0,300,20,0", "/opt_Cells:9",
+            var w = Wing.Run(StraightLE, "/Bezier_TE:0,80,0,200,80,0,300,80,0,300,20,0", "/opt_Cells:27",
                 "/opt_Tip_Width:1", "/opt_CoP:0", "/opt_Camber_Center:1", "/opt_Camber_Tip:1",
                 "/opt_AoA_Tips:6", "/opt_AoA_Twist:" + mode, "/opt_Show_Polygons:1", "/opt_eng:1");
-            var ribs = w.Ribs(9);
+            var ribs = w.Ribs(27);
             double theta = Rad(8) - Math.Atan(1 / 6.0);
             double c0 = w.Value("Centre chord:") * 10, cTip = w.Value("Tip chord:") * 10;
             for (int i = 0; i < ribs.Count; i++)
@@ -72,10 +72,19 @@ namespace SingleSkin.Tests
                 double chord = Ent.Dist(le, te);
                 double back = (te[1] - le[1]) * Math.Cos(theta) - (te[2] - le[2]) * Math.Sin(theta);
                 double alpha = Math.Acos(back / chord) * 180 / Math.PI;
-                double t = mode == 0 ? (2 * i + 1) / 9.0
+                double t = mode == 0 ? (2 * i + 1) / 27.0
                          : mode == 1 ? (c0 - chord) / (c0 - cTip)
                          : le[2] / ribs.Last()[0][2];
-                Assert.Equal(6 * t, alpha, 1);
+                Assert.Equal(6 * t, alpha, tolerance: 0.05);
+                if (i == 0 || i == ribs.Count - 1)
+                    continue;
+                // each rib stands square to the arc: its plane's normal runs along the arc (front view)
+                var top = ribs[i].OrderByDescending(p => Area(le, te, p)).First();
+                var normal = Cross(Sub(te, le), Sub(top, le));
+                var along = Sub(ribs[i + 1][0], ribs[i - 1][0]);
+                double nz = normal[2] * Math.Cos(theta) + normal[1] * Math.Sin(theta);
+                double az = along[2] * Math.Cos(theta) + along[1] * Math.Sin(theta);
+                Assert.Equal(Math.Atan2(az, along[0]), Math.Atan2(nz, normal[0]), tolerance: 0.005);
             }
         }
 
@@ -97,9 +106,17 @@ namespace SingleSkin.Tests
 
         static double Area(double[] a, double[] b, double[] p)
         {
-            double[] u = { b[0] - a[0], b[1] - a[1], b[2] - a[2] }, v = { p[0] - a[0], p[1] - a[1], p[2] - a[2] };
-            double x = u[1] * v[2] - u[2] * v[1], y = u[2] * v[0] - u[0] * v[2], z = u[0] * v[1] - u[1] * v[0];
-            return Math.Sqrt(x * x + y * y + z * z) / 2;
+            return Ent.Dist(Cross(Sub(b, a), Sub(p, a)), new double[3]) / 2;
+        }
+
+        static double[] Sub(double[] a, double[] b)
+        {
+            return new[] { a[0] - b[0], a[1] - b[1], a[2] - b[2] };
+        }
+
+        static double[] Cross(double[] u, double[] v)
+        {
+            return new[] { u[1] * v[2] - u[2] * v[1], u[2] * v[0] - u[0] * v[2], u[0] * v[1] - u[1] * v[0] };
         }
     }
 }
