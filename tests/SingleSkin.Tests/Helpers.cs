@@ -61,11 +61,6 @@ namespace SingleSkin.Tests
             return typeof(fmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
-        public static void SetField(fmMain f, string name, object value)
-        {
-            typeof(fmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, value);
-        }
-
         /// <summary>Runs act, closing each message box it opens; returns their texts.</summary>
         public static List<string> Dialogs(Action act)
         {
