@@ -748,21 +748,19 @@ namespace SingleSkin
 
         private void tcTab_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            if (tcTab.SelectedIndex == 0)
+            if (e.TabPageIndex == 0)
                 btPrev.Enabled = false;
             else
                 btPrev.Enabled = true;
 
-            if (tcTab.SelectedIndex == tcTab.TabCount - 1)
+            if (e.TabPageIndex == tcTab.TabCount - 1)
                 btNext.Enabled = false;
             else
                 btNext.Enabled = true;
 
-            // tcTab.SelectedIndex is read while the tab is still changing, so this tests the tab
-            // being left, not the tab being opened.
             if (g_changeARC == true)
             {
-                if (tcTab.SelectedIndex == 3 || tcTab.SelectedIndex == 4)
+                if (e.TabPageIndex == 3 || e.TabPageIndex == 4)
                 {
                     g_changeARC = false;
                     recalc();
@@ -770,7 +768,7 @@ namespace SingleSkin
 
             }
 
-            if (tcTab.SelectedIndex == 3)
+            if (e.TabPageIndex == 3)
             {
                 if (g_eng)
                 {
@@ -783,7 +781,7 @@ namespace SingleSkin
                     lb2.Text = "в любом внешнем CAD, например в Google SketchUP Pro или Autocad";
                 }
             }
-            else if (tcTab.SelectedIndex == 4)
+            else if (e.TabPageIndex == 4)
             {
                 if (g_eng)
                 {

@@ -116,6 +116,13 @@ namespace SingleSkin.Tests
                 .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
+        // Windows raises Selecting while SelectedIndex still names the tab being left.
+        static void SelectingAsOnWindows(TabControl tabs, int index)
+        {
+            typeof(TabControl).GetMethod("OnSelecting", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabs,
+                new object[] { new TabControlCancelEventArgs(tabs.TabPages[index], index, false, TabControlAction.Selecting) });
+        }
+
         [Fact]
         public void Wing_shape_drag_stays_in_the_box_and_reruns_on_leaving_for_the_3D_tab()
         {
@@ -140,6 +147,15 @@ namespace SingleSkin.Tests
             Assert.True((bool)App.Field(f, "g_iscalc"));
             App.Wait(f);
             Assert.NotEqual(before, App.Find<TextBox>(f, "tbOutput").Text);
+
+            tabs.SelectedIndex = 2;
+            pb.Refresh();
+            Mouse(pb, "OnMouseDown", hx, (int)(ya0 + ar[7] * k));
+            Mouse(pb, "OnMouseMove", hx, hy);
+            Mouse(pb, "OnMouseUp", hx, hy);
+            SelectingAsOnWindows(tabs, 4);
+            Assert.True((bool)App.Field(f, "g_iscalc"));
+            App.Wait(f);
             f.Close();
         }
 
@@ -368,6 +384,11 @@ namespace SingleSkin.Tests
                 Assert.True(next.Enabled);
             }
             Assert.False(back.Enabled);
+
+            SelectingAsOnWindows(tabs, tabs.TabCount - 1);
+            Assert.True(back.Enabled);
+            Assert.False(next.Enabled);
+            Assert.StartsWith("Для масштаба при печати 1:1", App.Find<Label>(f, "lb1").Text);
             f.Close();
         }
     }
