@@ -160,6 +160,7 @@ namespace SingleSkin
 
         private void closeHandler(object sender, EventArgs e)
         {
+            ((Process)sender).Dispose();
             g_iscalc = false;
 
             pnWait1.Visible = false;
@@ -589,6 +590,8 @@ namespace SingleSkin
 				
 			}
 			
+			penBlue.Dispose(); penRed.Dispose(); penBlack.Dispose(); penBlack2.Dispose();
+			penGray.Dispose(); penGray2.Dispose(); whiteBrush.Dispose();
 		}
 
 		/// <summary>
@@ -744,6 +747,7 @@ namespace SingleSkin
             Pen black1_1 = new Pen(Color.Black, 1);
 
             SolidBrush brush_inside = new SolidBrush(Color.Green);
+            blue2_2.Dispose(); black1_1.Dispose(); brush_inside.Dispose();
         }
 
         private void tcTab_Selecting(object sender, TabControlCancelEventArgs e)

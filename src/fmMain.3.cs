@@ -124,6 +124,8 @@ namespace SingleSkin
                     new Point(50 + (int)(g_foil[i - 2] * k), (int)(y - g_foil[i - 2 + 1] * k)),
                     new Point(50 + (int)(g_foil[i] * k), (int)(y - g_foil[i + 1] * k)));
             }
+            myPenBlack.Dispose();
+            myPenGray.Dispose();
         }
         private void mnHelp2_Click(object sender, EventArgs e)
         {
@@ -230,18 +232,23 @@ namespace SingleSkin
             StreamReader file = new System.IO.StreamReader(g_filename);
             Dictionary<String, String> dic = new Dictionary<string, string>();
             String[] tmp2 = null;
-            while ((s = file.ReadLine()) != null)
+            try
             {
-                // Lines without '=' are ignored, and only the text before the second '=' is kept
-                // as the value.
-                if (s.IndexOf("=") != -1)
+                while ((s = file.ReadLine()) != null)
                 {
-                    tmp2 = s.Split('=');
-                    // Dictionary.Add throws if the same name appears twice in the file.
-                    dic.Add(tmp2[0], tmp2[1]);
+                    // Lines without '=' are ignored; the value is everything after the first '='.
+                    if (s.IndexOf("=") != -1)
+                    {
+                        tmp2 = s.Split(new char[] { '=' }, 2);
+                        // Dictionary.Add throws if the same name appears twice in the file.
+                        dic.Add(tmp2[0], tmp2[1]);
+                    }
                 }
             }
-            file.Close();
+            finally
+            {
+                file.Close();
+            }
 
             // The version must be present and exactly "0.3"; otherwise nothing is loaded and the
             // form title is reset.
