@@ -590,8 +590,13 @@ namespace SingleSkin
 				
 			}
 			
-			penBlue.Dispose(); penRed.Dispose(); penBlack.Dispose(); penBlack2.Dispose();
-			penGray.Dispose(); penGray2.Dispose(); whiteBrush.Dispose();
+			penBlue.Dispose();
+			penRed.Dispose();
+			penBlack.Dispose();
+			penBlack2.Dispose();
+			penGray.Dispose();
+			penGray2.Dispose();
+			whiteBrush.Dispose();
 		}
 
 		/// <summary>
@@ -747,7 +752,9 @@ namespace SingleSkin
             Pen black1_1 = new Pen(Color.Black, 1);
 
             SolidBrush brush_inside = new SolidBrush(Color.Green);
-            blue2_2.Dispose(); black1_1.Dispose(); brush_inside.Dispose();
+            blue2_2.Dispose();
+            black1_1.Dispose();
+            brush_inside.Dispose();
         }
 
         private void tcTab_Selecting(object sender, TabControlCancelEventArgs e)
