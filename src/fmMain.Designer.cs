@@ -342,7 +342,7 @@ namespace SingleSkin
             this.mnExit.Size = new System.Drawing.Size(162, 22);
             this.mnExit.Tag = "Exit";
             this.mnExit.Text = "Выход";
-            this.mnExit.Click += new System.EventHandler(this.выходToolStripMenuItem_Click);
+            this.mnExit.Click += new System.EventHandler(this.mnExit_Click);
             // 
             // mnHelp
             // 
@@ -368,7 +368,7 @@ namespace SingleSkin
             this.mnAbout.Size = new System.Drawing.Size(149, 22);
             this.mnAbout.Tag = "About";
             this.mnAbout.Text = "О программе";
-            this.mnAbout.Click += new System.EventHandler(this.оПрограммеToolStripMenuItem_Click);
+            this.mnAbout.Click += new System.EventHandler(this.mnAbout_Click);
             // 
             // mnEnglish
             // 
@@ -2253,7 +2253,7 @@ namespace SingleSkin
             this.btNotepad.Tag = "Open in Notepad";
             this.btNotepad.Text = "Открыть в Блокноте";
             this.btNotepad.UseVisualStyleBackColor = true;
-            this.btNotepad.Click += new System.EventHandler(this.button1_Click);
+            this.btNotepad.Click += new System.EventHandler(this.btNotepad_Click);
             // 
             // tbOutput
             // 

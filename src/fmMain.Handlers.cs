@@ -728,12 +728,12 @@ namespace SingleSkin
 		}
 
 
-        private void выходToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mnExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        private void оПрограммеToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mnAbout_Click(object sender, EventArgs e)
         {
             if (g_eng)
             {
@@ -853,7 +853,7 @@ namespace SingleSkin
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btNotepad_Click(object sender, EventArgs e)
         {
             Process.Start(g_dir + "bridle.txt");
         }
