@@ -66,16 +66,16 @@ namespace SingleSkin
                         file = file + line + " ";
                     }
                     sr.Close();
-                    Regex regKolAbz = new Regex(@"[\-0-9\.]+");
-                    MatchCollection matkolabz = regKolAbz.Matches(file);
+                    Regex regNumber = new Regex(@"[\-0-9\.]+");
+                    MatchCollection numbers = regNumber.Matches(file);
 
-                    g_foil = new double[matkolabz.Count];
+                    g_foil = new double[numbers.Count];
 
-                    for (int i = 0; i < matkolabz.Count; i++)
+                    for (int i = 0; i < numbers.Count; i++)
                     {
                         // A match that is not a valid number, such as a lone "-" or ".", throws
                         // here and ends in the message box below.
-                        g_foil[i] = Convert.ToDouble(matkolabz[i].Value);
+                        g_foil[i] = Convert.ToDouble(numbers[i].Value);
                     }
                 }
 

@@ -21,7 +21,7 @@ namespace SingleSkin
         public void translate(Control.ControlCollection col)
         {
             String tmp;
-            String[] tst;
+            String[] lines;
             int i;
 
             // Each control swaps Tag and Text, so calling this a second time restores the original
@@ -53,11 +53,11 @@ namespace SingleSkin
                     // lines, each ending in CRLF.
                     if (tmp.IndexOf('/') != -1)
                     {
-                        tst = tmp.Split('/');
+                        lines = tmp.Split('/');
                         tmp = "";
-                        for (i = 0; i < tst.Length; i++)
+                        for (i = 0; i < lines.Length; i++)
                         {
-                            tmp += tst[i] + "\r\n";
+                            tmp += lines[i] + "\r\n";
                         }
                      
                     }
@@ -231,7 +231,7 @@ namespace SingleSkin
 
             StreamReader file = new System.IO.StreamReader(g_filename);
             Dictionary<String, String> dic = new Dictionary<string, string>();
-            String[] tmp2 = null;
+            String[] parts = null;
             try
             {
                 while ((s = file.ReadLine()) != null)
@@ -239,9 +239,9 @@ namespace SingleSkin
                     // Lines without '=' are ignored; the value is everything after the first '='.
                     if (s.IndexOf("=") != -1)
                     {
-                        tmp2 = s.Split(new char[] { '=' }, 2);
+                        parts = s.Split(new char[] { '=' }, 2);
                         // Dictionary.Add throws if the same name appears twice in the file.
-                        dic.Add(tmp2[0], tmp2[1]);
+                        dic.Add(parts[0], parts[1]);
                     }
                 }
             }
@@ -267,28 +267,28 @@ namespace SingleSkin
 
             if (dic.ContainsKey("points_LE"))
             {
-                tmp2 = dic["points_LE"].Split(',');
+                parts = dic["points_LE"].Split(',');
                 // Only the first 8 values of each point list are read; the trailing empty item is
                 // never converted.
                 for (int i = 0; i < 8; i++)
                 {
-                    points_LE[i] = Convert.ToInt32(tmp2[i]);
+                    points_LE[i] = Convert.ToInt32(parts[i]);
                 }
             }
             if (dic.ContainsKey("points_TE"))
             {
-                tmp2 = dic["points_TE"].Split(',');
+                parts = dic["points_TE"].Split(',');
                 for (int i = 0; i < 8; i++)
                 {
-                    points_TE[i] = Convert.ToInt32(tmp2[i]);
+                    points_TE[i] = Convert.ToInt32(parts[i]);
                 }
             }
             if (dic.ContainsKey("points_AR"))
             {
-                tmp2 = dic["points_AR"].Split(',');
+                parts = dic["points_AR"].Split(',');
                 for (int i = 0; i < 8; i++)
                 {
-                    points_AR[i] = Convert.ToInt32(tmp2[i]);
+                    points_AR[i] = Convert.ToInt32(parts[i]);
                 }
             }
             pbPaint.Refresh();
