@@ -532,33 +532,29 @@ namespace SingleSkin
 			// so model x=350 is drawn 175 pixels right of the centre line.
 			k_scale = ((float) w/2)/400f;
 
-			Point[] pp_LE = new Point[4] { 
+			// The screen points are kept for hit-testing in the mouse handlers. Only the right
+			// half of the wing is stored; the left half is mirrored with inv().
+			p_LE = new Point[4] { 
 				new Point(x0+(int) (points_LE[0]*k_scale), y0-(int) (points_LE[1]*k_scale)),
 				new Point(x0+(int) (points_LE[2]*k_scale), y0-(int) (points_LE[3]*k_scale)),
 				new Point(x0+(int) (points_LE[4]*k_scale), y0-(int) (points_LE[5]*k_scale)),
 				new Point(x0+(int) (points_LE[6]*k_scale), y0-(int) (points_LE[7]*k_scale))
 			};
 
-			Point[] pp_TE = new Point[4] { 
+			p_TE = new Point[4] { 
 				new Point(x0+(int) (points_TE[0]*k_scale), y0-(int) (points_TE[1]*k_scale)),
 				new Point(x0+(int) (points_TE[2]*k_scale), y0-(int) (points_TE[3]*k_scale)),
 				new Point(x0+(int) (points_TE[4]*k_scale), y0-(int) (points_TE[5]*k_scale)),
 				new Point(x0+(int) (points_TE[6]*k_scale), y0-(int) (points_TE[7]*k_scale))
 			};
 
-			Point[] pp_AR = new Point[4] { 
+			p_AR = new Point[4] { 
 				new Point(x0+(int) (points_AR[0]*k_scale), ya0+(int) (points_AR[1]*k_scale)),
 				new Point(x0+(int) (points_AR[2]*k_scale), ya0+(int) (points_AR[3]*k_scale)),
 				new Point(x0+(int) (points_AR[4]*k_scale), ya0+(int) (points_AR[5]*k_scale)),
 				new Point(x0+(int) (points_AR[6]*k_scale), ya0+(int) (points_AR[7]*k_scale))
 			};
 
-			// The screen points are kept for hit-testing in the mouse handlers. Only the right
-			// half of the wing is stored; the left half is mirrored with inv().
-			p_LE = pp_LE;
-			p_TE = pp_TE;
-			p_AR = pp_AR;
-			
 			graph.DrawBezier(penRed, p_LE[0],p_LE[1],p_LE[2],p_LE[3]);
 			graph.DrawBezier(penBlue, p_TE[0],p_TE[1],p_TE[2],p_TE[3]);
 			graph.DrawBezier(penRed, p_AR[0],p_AR[1],p_AR[2],p_AR[3]);
@@ -710,8 +706,7 @@ namespace SingleSkin
 		/// Mirrors a point across the vertical centre line x0.
 		/// </summary>
 		public Point inv(Point p) {
-			Point p2 = new Point(x0 - (p.X-x0), p.Y);
-			return p2;
+			return new Point(x0 - (p.X-x0), p.Y);
 		}
 
 		/// <summary>

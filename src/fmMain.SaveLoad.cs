@@ -13,8 +13,7 @@ namespace SingleSkin
 
         public void translate_swap(ToolStripMenuItem m)
         {
-            String tmp="";
-            tmp = m.Text;
+            String tmp = m.Text;
             m.Text = m.Tag as String;
             m.Tag = tmp;
         }
@@ -42,7 +41,6 @@ namespace SingleSkin
                 {
                     // AccessibleName and AccessibleDescription hold the two tooltip languages;
                     // swapping them makes AccessibleDescription the one shown now.
-                    tmp = "";
                     tmp = cc.AccessibleDescription;
                     cc.AccessibleDescription = cc.AccessibleName; // сохранили текущий текст
                     cc.AccessibleName = tmp; // задали новый текст
