@@ -1,15 +1,11 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Net.Cache;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Globalization;
-using System.Threading;
-using Microsoft.Win32;
 
 namespace SingleSkin
 {
